@@ -60,10 +60,10 @@ namespace Safety_Scoreboard_Standard
             this.nudDate2 = new global::System.Windows.Forms.NumericUpDown();
             this.nudDate1 = new global::System.Windows.Forms.NumericUpDown();
             this.lblDate1 = new global::System.Windows.Forms.Label();
-            this.lednDate1 = new global::MD.LED.LEDNumber();
-            this.lednDate2 = new global::MD.LED.LEDNumber();
+            this.lednDate1 = new global::GALRARIX.LED.LEDNumber();
+            this.lednDate2 = new global::GALRARIX.LED.LEDNumber();
             this.lblDate = new global::System.Windows.Forms.Label();
-            this.lednDate3 = new global::MD.LED.LEDNumber();
+            this.lednDate3 = new global::GALRARIX.LED.LEDNumber();
             this.lblDate3 = new global::System.Windows.Forms.Label();
             this.lblDate2 = new global::System.Windows.Forms.Label();
             this.picBottomPicture = new global::System.Windows.Forms.PictureBox();
@@ -78,8 +78,8 @@ namespace Safety_Scoreboard_Standard
             this.tmrSave = new global::System.Windows.Forms.Timer(this.components);
             this.lblDays2 = new global::System.Windows.Forms.Label();
             this.lblDays1 = new global::System.Windows.Forms.Label();
-            this.lednDays2 = new global::MD.LED.LEDNumber();
-            this.lednDays1 = new global::MD.LED.LEDNumber();
+            this.lednDays2 = new global::GALRARIX.LED.LEDNumber();
+            this.lednDays1 = new global::GALRARIX.LED.LEDNumber();
             this.tmrReg = new global::System.Windows.Forms.Timer(this.components);
             this.tmrClocks = new global::System.Windows.Forms.Timer(this.components);
             this.psTop = new global::GALRARIX.Common.PanelStack();
@@ -226,7 +226,7 @@ namespace Safety_Scoreboard_Standard
             // lednDate1
             // 
             this.lednDate1.BackColor = global::System.Drawing.Color.Black;
-            this.lednDate1.DigitType = global::MD.LED.LEDTypeEnum.Segments;
+            this.lednDate1.DigitType = global::GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednDate1.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednDate1.FontSize = 50;
             this.lednDate1.ForeColor = global::System.Drawing.Color.FromArgb(255, 128, 0);
@@ -243,7 +243,7 @@ namespace Safety_Scoreboard_Standard
             // lednDate2
             // 
             this.lednDate2.BackColor = global::System.Drawing.Color.Black;
-            this.lednDate2.DigitType = global::MD.LED.LEDTypeEnum.Segments;
+            this.lednDate2.DigitType = global::GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednDate2.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednDate2.FontSize = 50;
             this.lednDate2.ForeColor = global::System.Drawing.Color.FromArgb(255, 128, 0);
@@ -271,7 +271,7 @@ namespace Safety_Scoreboard_Standard
             // lednDate3
             // 
             this.lednDate3.BackColor = global::System.Drawing.Color.Black;
-            this.lednDate3.DigitType = global::MD.LED.LEDTypeEnum.Segments;
+            this.lednDate3.DigitType = global::GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednDate3.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednDate3.FontSize = 50;
             this.lednDate3.ForeColor = global::System.Drawing.Color.FromArgb(255, 128, 0);
@@ -433,7 +433,7 @@ namespace Safety_Scoreboard_Standard
             // lednDays2
             // 
             this.lednDays2.BackColor = global::System.Drawing.Color.Black;
-            this.lednDays2.DigitType = global::MD.LED.LEDTypeEnum.Segments;
+            this.lednDays2.DigitType = global::GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednDays2.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednDays2.FontSize = 50;
             this.lednDays2.ForeColor = global::System.Drawing.Color.FromArgb(255, 128, 0);
@@ -450,7 +450,7 @@ namespace Safety_Scoreboard_Standard
             // lednDays1
             // 
             this.lednDays1.BackColor = global::System.Drawing.Color.Black;
-            this.lednDays1.DigitType = global::MD.LED.LEDTypeEnum.Segments;
+            this.lednDays1.DigitType = global::GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednDays1.FontDigitFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednDays1.FontSize = 50;
             this.lednDays1.ForeColor = global::System.Drawing.Color.FromArgb(255, 128, 0);
@@ -700,7 +700,7 @@ namespace Safety_Scoreboard_Standard
 
         internal virtual global::System.Windows.Forms.Label lblDate1 { get; set; }
 
-        internal virtual global::MD.LED.LEDNumber lednDate1
+        internal virtual global::GALRARIX.LED.LEDNumber lednDate1
         {
             get
             {
@@ -725,9 +725,9 @@ namespace Safety_Scoreboard_Standard
             }
         }
 
-        private global::MD.LED.LEDNumber _lednDate1;
+        private global::GALRARIX.LED.LEDNumber _lednDate1;
 
-        internal virtual global::MD.LED.LEDNumber lednDate2
+        internal virtual global::GALRARIX.LED.LEDNumber lednDate2
         {
             get
             {
@@ -752,11 +752,11 @@ namespace Safety_Scoreboard_Standard
             }
         }
 
-        private global::MD.LED.LEDNumber _lednDate2;
+        private global::GALRARIX.LED.LEDNumber _lednDate2;
 
         internal virtual global::System.Windows.Forms.Label lblDate { get; set; }
 
-        internal virtual global::MD.LED.LEDNumber lednDate3
+        internal virtual global::GALRARIX.LED.LEDNumber lednDate3
         {
             get
             {
@@ -781,7 +781,7 @@ namespace Safety_Scoreboard_Standard
             }
         }
 
-        private global::MD.LED.LEDNumber _lednDate3;
+        private global::GALRARIX.LED.LEDNumber _lednDate3;
 
         internal virtual global::System.Windows.Forms.Label lblDate3 { get; set; }
 
@@ -861,7 +861,7 @@ namespace Safety_Scoreboard_Standard
 
         internal virtual global::System.Windows.Forms.Label lblDays1 { get; set; }
 
-        internal virtual global::MD.LED.LEDNumber lednDays2
+        internal virtual global::GALRARIX.LED.LEDNumber lednDays2
         {
             get
             {
@@ -886,9 +886,9 @@ namespace Safety_Scoreboard_Standard
             }
         }
 
-        private global::MD.LED.LEDNumber _lednDays2;
+        private global::GALRARIX.LED.LEDNumber _lednDays2;
 
-        internal virtual global::MD.LED.LEDNumber lednDays1
+        internal virtual global::GALRARIX.LED.LEDNumber lednDays1
         {
             get
             {
@@ -913,7 +913,7 @@ namespace Safety_Scoreboard_Standard
             }
         }
 
-        private global::MD.LED.LEDNumber _lednDays1;
+        private global::GALRARIX.LED.LEDNumber _lednDays1;
 
         internal virtual global::System.Windows.Forms.Timer tmrReg { get; set; }
 
@@ -1146,7 +1146,7 @@ namespace Safety_Scoreboard_Standard
                 return true;
             }
 
-            if (varActiveControl is global::MD.Options.TimeSelect)
+            if (varActiveControl is global::GALRARIX.Options.TimeSelect)
             {
                 return true;
             }

@@ -1,11 +1,10 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using GALRARIX.Common;
-using MD.Drawing.Storage;
-using MD.Handlers;
-using MD.LED;
-using MD.Options;
-using MD.Registration;
+using GALRARIX.Handlers;
+using GALRARIX.LED;
+using GALRARIX.Options;
+using GALRARIX.Registration;
 using Safety_Scoreboard_Standard.My;
 using Safety_Scoreboard_Standard.My.Resources;
 using System;
@@ -61,13 +60,13 @@ namespace Safety_Scoreboard_Standard
 			this.tmrClocks = new System.Windows.Forms.Timer(this.components);
 			this.tmrReg = new System.Windows.Forms.Timer(this.components);
 			this.MyHighlight = new GALRARIX.Common.Highlight();
-			this.lednDays1 = new MD.LED.LEDNumber();
-			this.lednDays2 = new MD.LED.LEDNumber();
+			this.lednDays1 = new GALRARIX.LED.LEDNumber();
+			this.lednDays2 = new GALRARIX.LED.LEDNumber();
 			this.lblDays1 = new System.Windows.Forms.Label();
 			this.lblDays2 = new System.Windows.Forms.Label();
-			this.lednDate1 = new MD.LED.LEDNumber();
-			this.lednDate2 = new MD.LED.LEDNumber();
-			this.lednDate3 = new MD.LED.LEDNumber();
+			this.lednDate1 = new GALRARIX.LED.LEDNumber();
+			this.lednDate2 = new GALRARIX.LED.LEDNumber();
+			this.lednDate3 = new GALRARIX.LED.LEDNumber();
 			this.lblDate1 = new System.Windows.Forms.Label();
 			this.lblDate2 = new System.Windows.Forms.Label();
 			this.lblDate3 = new System.Windows.Forms.Label();
@@ -142,7 +141,7 @@ namespace Safety_Scoreboard_Standard
 			// lednDays1
 			// 
 			this.lednDays1.BackColor = Color.Black;
-			this.lednDays1.DigitType = MD.LED.LEDTypeEnum.Segments;
+			this.lednDays1.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			this.lednDays1.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.lednDays1.FontSize = 65;
 			this.lednDays1.ForeColor = Color.FromArgb(255, 128, 0);
@@ -159,7 +158,7 @@ namespace Safety_Scoreboard_Standard
 			// lednDays2
 			// 
 			this.lednDays2.BackColor = Color.Black;
-			this.lednDays2.DigitType = MD.LED.LEDTypeEnum.Segments;
+			this.lednDays2.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			this.lednDays2.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.lednDays2.FontSize = 65;
 			this.lednDays2.ForeColor = Color.FromArgb(255, 128, 0);
@@ -198,7 +197,7 @@ namespace Safety_Scoreboard_Standard
 			// lednDate1
 			// 
 			this.lednDate1.BackColor = Color.Black;
-			this.lednDate1.DigitType = MD.LED.LEDTypeEnum.Segments;
+			this.lednDate1.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			this.lednDate1.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.lednDate1.FontSize = 65;
 			this.lednDate1.ForeColor = Color.FromArgb(255, 128, 0);
@@ -215,7 +214,7 @@ namespace Safety_Scoreboard_Standard
 			// lednDate2
 			// 
 			this.lednDate2.BackColor = Color.Black;
-			this.lednDate2.DigitType = MD.LED.LEDTypeEnum.Segments;
+			this.lednDate2.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			this.lednDate2.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.lednDate2.FontSize = 65;
 			this.lednDate2.ForeColor = Color.FromArgb(255, 128, 0);
@@ -232,7 +231,7 @@ namespace Safety_Scoreboard_Standard
 			// lednDate3
 			// 
 			this.lednDate3.BackColor = Color.Black;
-			this.lednDate3.DigitType = MD.LED.LEDTypeEnum.Segments;
+			this.lednDate3.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			this.lednDate3.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.lednDate3.FontSize = 65;
 			this.lednDate3.ForeColor = Color.FromArgb(255, 128, 0);
@@ -1266,7 +1265,7 @@ namespace Safety_Scoreboard_Standard
 			modScoreboard.MyReg.Icon = Icon;
 			// Returning here skips all option defaults, handler wiring and window-state setup.
 			// FormClosed has to cope with that partly built form.
-			if (modScoreboard.MyReg.VerifyRegStartUp() == MD.Registration.RegMain.VerifyRegReturn.Quit)
+			if (modScoreboard.MyReg.VerifyRegStartUp() == GALRARIX.Registration.RegMain.VerifyRegReturn.Quit)
 			{
 				Application.Exit();
 				return;
@@ -1322,7 +1321,7 @@ namespace Safety_Scoreboard_Standard
 			modScoreboard.SBOptions.TextAdd("SavedDate3", Conversions.ToString(DateAndTime.Now.Year % 100));
 			modScoreboard.SBOptions.PictureAdd("TopPicture", "");
 			modScoreboard.SBOptions.PictureAdd("BottomPicture", "");
-			modScoreboard.SBOptions.DigitTypeAdd("DigitType", MD.LED.LEDTypeEnum.Segments);
+			modScoreboard.SBOptions.DigitTypeAdd("DigitType", GALRARIX.LED.LEDTypeEnum.Segments);
 			// Every key is registered with a default first. The registry load then supplies the
 			// stored values. Names like "SelectedThicknes" must match exactly wherever they are
 			// read.
@@ -1425,9 +1424,9 @@ namespace Safety_Scoreboard_Standard
 		/// KeyDown ahead of the configurable buzzer key, so binding the buzzer to one of them would
 		/// never reach BuzzerStart.
 		/// </summary>
-		private void DisallowedKeys(MD.Options.OptionStore SBOptionStore)
+		private void DisallowedKeys(GALRARIX.Options.OptionStore SBOptionStore)
 		{
-			// Note: These are not synchronized with the MD.Options Control Screen, and are instead maintained by this app
+			// Note: These are not synchronized with the GALRARIX.Options Control Screen, and are instead maintained by this app
 			SBOptionStore.KeyDisallow(Keys.Escape);
 			SBOptionStore.KeyDisallow(Keys.F1);
 			SBOptionStore.KeyDisallow(Keys.F2);

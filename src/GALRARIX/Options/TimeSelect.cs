@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace GALRARIX.Options {
+    /// <summary>
+    /// Chooses a time of day.
+    /// </summary>
+    public class TimeSelect : DateTimePicker
+    {
+        public TimeSelect()
+        {
+            Format = DateTimePickerFormat.Time;
+            ShowUpDown = true;
+        }
+    }
+}
