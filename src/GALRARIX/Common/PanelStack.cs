@@ -32,6 +32,12 @@ namespace GALRARIX.Common {
     /// </summary>
     public class PanelStackPanel : Panel
     {
+        // Under Mono, what a docked panel holds is scaled once with the form already; scaling it
+        // again here would make it larger than the panel.
+        protected override bool ScaleChildren {
+            get { return false; }
+        }
+
         public new bool DoubleBuffered {
             get { return base.DoubleBuffered; }
             set { base.DoubleBuffered = value; }
