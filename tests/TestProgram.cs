@@ -70,16 +70,56 @@ namespace Safety_Scoreboard_Standard.Tests {
             s_fAnswer = Answer;
         }
 
+        private static readonly HashSet<Form> s_oAnswering = new HashSet<Form>();
+
         private static void AnswerOpenDialogs()
         {
-            foreach (Form oDialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList()) {
-                string sButton = s_fAnswer?.Invoke(oDialog);
-                Button oButton = sButton == null ? null : Descendants(oDialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == sButton);
-                if (oButton != null) {
-                    Answered.Add(string.Join(" ", Descendants(oDialog).OfType<Label>().Select(l => l.Text).Prepend(oDialog.Text)));
-                    oButton.PerformClick();
+            // Only the dialog on top is answered, after this tick returns, so that a dialog the
+            // answer opens is answered by a later tick.
+            Form oDialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+            if (oDialog == null || !s_oAnswering.Add(oDialog)) {
+                return;
+            }
+            oDialog.BeginInvoke((Action)(() => {
+                try {
+                    string sButton = s_fAnswer?.Invoke(oDialog);
+                    Button oButton = sButton == null ? null : Descendants(oDialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == sButton);
+                    if (oButton != null) {
+                        Answered.Add(string.Join(" ", Descendants(oDialog).OfType<Label>().Select(l => l.Text).Prepend(oDialog.Text)));
+                        oButton.PerformClick();
+                    }
+                }
+                finally {
+                    s_oAnswering.Remove(oDialog);
+                }
+            }));
+        }
+
+        /// <summary>
+        /// Clicks a control as the mouse does (a check box toggles, then raises Click).
+        /// </summary>
+        internal static void Click(Control Target)
+        {
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Target, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Presses and releases Keys on Target as the keyboard does: through the form's key
+        /// preview to the control.
+        /// </summary>
+        internal static void Type(Control Target, params Keys[] Keys)
+        {
+            System.Reflection.MethodInfo oWndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            foreach (Keys eKey in Keys) {
+                foreach (int iMessage in new[] { 0x100, 0x101 }) {
+                    Message oMessage = Message.Create(Target.Handle, iMessage, (IntPtr)eKey, IntPtr.Zero);
+                    if (iMessage == 0x101 || !Target.PreProcessMessage(ref oMessage)) {
+                        object[] oArgs = { oMessage };
+                        oWndProc.Invoke(Target, oArgs);
+                    }
                 }
             }
+            Pump(50);
         }
 
         internal static IEnumerable<Control> Descendants(Control Parent)
@@ -94,9 +134,10 @@ namespace Safety_Scoreboard_Standard.Tests {
 
         /// <summary>
         /// Starts the program as Main does, with a new registry unless Fresh is false (a restart),
-        /// and shows the board with the splash over it, answered with Splash's button.
+        /// and shows the board with the splash over it. Dialogs are answered by Answer, by
+        /// default the splash with Continue.
         /// </summary>
-        internal static frmScoreboard Start(bool Fresh = true, string Splash = "Continue")
+        internal static frmScoreboard Start(bool Fresh = true, Func<Form, string> Answer = null)
         {
             if (Environment.GetEnvironmentVariable("HOME") != cIsolatedHome) {
                 throw new InvalidOperationException("Run the tests with test.runsettings, which keeps their registry apart.");
@@ -111,7 +152,7 @@ namespace Safety_Scoreboard_Standard.Tests {
             Answered.Clear();
             System.Windows.Forms.Timer oAnswerer = new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
             oAnswerer.Tick += (sender, e) => AnswerOpenDialogs();
-            AnswerDialogs(f => f is frmSplash ? Splash : null);
+            AnswerDialogs(Answer ?? (f => f is frmSplash ? "Continue" : null));
             frmScoreboard oBoard = MyProject.Forms.frmScoreboard;
             // The board finds its help file beside the program that started it, here the test
             // host; point it at the copy beside the scoreboard, as it is when run.
