@@ -213,5 +213,118 @@ namespace Safety_Scoreboard_Standard.Tests {
                 Assert.Equal(System.Drawing.Color.White.ToArgb(), oBoard.lblDays1.ForeColor.ToArgb());
             });
         }
+    
+        [Fact]
+        public void TheKeySettingsPageIsPrinted()
+        {
+            TestProgram.Run(() => {
+                frmScoreboard oBoard = TestProgram.Start();
+                string sFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "keys.ps");
+                System.IO.File.Delete(sFile);
+                TestProgram.AnswerDialogs(f => {
+                    frmOptions oOptions = (frmOptions)f;
+                    oOptions.PrintForm1.PrinterSettings = new System.Drawing.Printing.PrinterSettings { PrintToFile = true, PrintFileName = sFile };
+                    oOptions.PrintForm1.Print(oOptions, Microsoft.VisualBasic.PowerPacks.Printing.PrintForm.PrintOption.ClientAreaOnly);
+                    return "Cancel";
+                });
+                Press(oBoard, Keys.F2);
+                Assert.True(new System.IO.FileInfo(sFile).Length > 0);
+            });
+        }
+
+        [Fact]
+        public void F11SwitchesToFullScreenAndTheWindowComesBackAtTheNextStart()
+        {
+            TestProgram.Run(() => {
+                frmScoreboard oBoard = TestProgram.Start();
+                oBoard.Bounds = new System.Drawing.Rectangle(40, 30, 800, 500);
+                Press(oBoard, Keys.F11);
+                Assert.Equal(FormBorderStyle.None, oBoard.FormBorderStyle);
+                Assert.Equal(Screen.FromControl(oBoard).Bounds, oBoard.Bounds);
+                Press(oBoard, Keys.F11);
+                Assert.Equal(FormBorderStyle.Sizable, oBoard.FormBorderStyle);
+                Assert.Equal(new System.Drawing.Rectangle(40, 30, 800, 500), oBoard.Bounds);
+                TestProgram.AnswerDialogs(f => "Yes");
+                oBoard.Close();
+                oBoard = TestProgram.Start(Fresh: false);
+                Assert.Equal(new System.Drawing.Rectangle(40, 30, 800, 500), oBoard.Bounds);
+            });
+        }
+
+        [Fact]
+        public void ResizingStretchesTheBoardAndTheDateFieldShowsOrHides()
+        {
+            TestProgram.Run(() => {
+                frmScoreboard oBoard = TestProgram.Start();
+                oBoard.ClientSize = new System.Drawing.Size(952, 532);
+                TestProgram.Pump();
+                int iWidth = oBoard.lednDays1.Width, iTop = oBoard.lednDays1.Top;
+                float fFont = oBoard.lblDays1.Font.Size;
+                Assert.False(oBoard.pnlDateField.Visible);
+                oBoard.ClientSize = new System.Drawing.Size(1904, 1064);
+                TestProgram.Pump();
+                Assert.InRange(oBoard.lednDays1.Width, 2 * iWidth - 2, 2 * iWidth + 2);
+                Assert.InRange(oBoard.lednDays1.Top, 2 * iTop - 2, 2 * iTop + 2);
+                Assert.True(oBoard.lblDays1.Font.Size > fFont * 1.5);
+                modScoreboard.SBOptions.set_Text(modScoreboard.cTShowDateField, "1");
+                oBoard.ClientSize = new System.Drawing.Size(952, 532);
+                TestProgram.Pump();
+                Assert.True(oBoard.pnlDateField.Visible);
+                Assert.True(oBoard.lednDays1.Top < iTop);
+            });
+        }
+
+        [Fact]
+        public void TheControlScreenMirrorsAndSetsTheBoard()
+        {
+            TestProgram.Run(() => {
+                frmScoreboard oBoard = TestProgram.Start();
+                // The licence check keeps the control screen off; it is shown after the check.
+                frmController oControl = MyProject.Forms.frmController;
+                oControl.Show();
+                TestProgram.Pump();
+                oControl.nudDays1.Value = 42;
+                Assert.Equal("42", oBoard.hDays1.Value);
+                Assert.Equal("42", oBoard.lednDays1.Text);
+                TestProgram.Type(oControl.lednDate1, Keys.D7);
+                Assert.Equal("7", oBoard.lednDate1.Text);
+                Assert.Equal(7m, oControl.nudDate1.Value);
+                TestProgram.AnswerDialogs(f => "Cancel");
+                TestProgram.Type(oControl, Keys.F2);
+                Assert.Contains(TestProgram.Answered, a => a.StartsWith("Options"));
+                TestProgram.AnswerDialogs(f => "No");
+                oControl.btnExit.PerformClick();
+                Assert.True(oControl.Visible);
+            });
+        }
+
+        [Fact]
+        public void TheUnregisteredReminderShowsOnCtrlAltShiftR()
+        {
+            TestProgram.Run(() => {
+                frmScoreboard oBoard = TestProgram.Start();
+                Assert.True(oBoard.tmrReg.Enabled);
+                Assert.Equal(240000, oBoard.tmrReg.Interval);
+                Press(oBoard, Keys.R | Keys.Control | Keys.Alt | Keys.Shift);
+                Assert.Contains(oBoard.Controls.OfType<Label>(), l => l.Text.StartsWith("Unregistered copy"));
+            });
+        }
+
+        [Fact]
+        public void ClosingAsksFirst()
+        {
+            TestProgram.Run(() => {
+                frmScoreboard oBoard = TestProgram.Start();
+                TestProgram.AnswerDialogs(f => "No");
+                oBoard.Close();
+                Assert.True(oBoard.Visible);
+                oBoard.hDays2.Value = "77";
+                TestProgram.AnswerDialogs(f => "Yes");
+                oBoard.Close();
+                TestProgram.Pump();
+                Assert.True(oBoard.IsDisposed);
+                Assert.Equal("77", modScoreboard.SBOptions.get_Text(modScoreboard.cTSavedDays2));
+            });
+        }
     }
 }

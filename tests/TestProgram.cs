@@ -37,9 +37,13 @@ namespace Safety_Scoreboard_Standard.Tests {
             Exception oError = null;
             ManualResetEventSlim oDone = new ManualResetEventSlim();
             s_oWork.Add(() => {
+                s_oAnswerError = null;
                 try { Test(); }
                 catch (Exception e) { oError = e; }
-                finally { oDone.Set(); }
+                finally {
+                    oError = oError ?? s_oAnswerError;
+                    oDone.Set();
+                }
             });
             if (!oDone.Wait(TimeSpan.FromSeconds(120))) {
                 throw new TimeoutException("The UI thread did not finish the test.");
@@ -71,6 +75,7 @@ namespace Safety_Scoreboard_Standard.Tests {
         }
 
         private static readonly HashSet<Form> s_oAnswering = new HashSet<Form>();
+        private static Exception s_oAnswerError;
 
         private static void AnswerOpenDialogs()
         {
@@ -88,6 +93,10 @@ namespace Safety_Scoreboard_Standard.Tests {
                         Answered.Add(string.Join(" ", Descendants(oDialog).OfType<Label>().Select(l => l.Text).Prepend(oDialog.Text)));
                         oButton.PerformClick();
                     }
+                }
+                catch (Exception e) {
+                    s_oAnswerError = s_oAnswerError ?? e;
+                    oDialog.Close();
                 }
                 finally {
                     s_oAnswering.Remove(oDialog);
