@@ -39,24 +39,34 @@ namespace Safety_Scoreboard_Standard.Tests {
         }
 
         [Fact]
-        public void SplashShowsTheProgramAndStoresTheHelpChoice()
+        public void SplashShowsTheProgramOpensHelpAndOptionsAndStoresTheHelpChoice()
         {
             TestProgram.Run(() => {
                 string sSplash = null;
+                int iStep = 0;
                 TestProgram.Start(Answer: f => {
-                    if (f is frmSplash oSplash) {
-                        sSplash = oSplash.ApplicationTitle.Text + "|" + oSplash.Version.Text + "|" + oSplash.Copyright.Text;
-                        oSplash.chkShowHelp.Checked = false;
-                        return "Continue";
+                    if (!(f is frmSplash oSplash)) {
+                        return "Cancel";
                     }
-                    return null;
+                    switch (iStep++) {
+                        case 0:
+                            sSplash = oSplash.ApplicationTitle.Text + "|" + oSplash.Version.Text + "|" + oSplash.Copyright.Text;
+                            oSplash.btnHelp.PerformClick();
+                            return null;
+                        case 1:
+                            oSplash.btnOptions.PerformClick();
+                            return null;
+                    }
+                    oSplash.chkShowHelp.Checked = false;
+                    return "Continue";
                 });
                 Assert.Equal("Safety Scoreboard Standard|1.0.0.0|Copyright © 2026", sSplash);
+                Assert.NotNull(HelpWindow());
+                Assert.Contains(TestProgram.Answered, a => a.StartsWith("Options"));
                 Assert.Equal("False", modScoreboard.SBOptions.get_Text(modScoreboard.cTShowHelpAfterSplash));
-                Assert.Null(HelpWindow());
             });
         }
-    
+
         [Fact]
         public void TypingOnASelectedCounterSetsItOnBothScreens()
         {
