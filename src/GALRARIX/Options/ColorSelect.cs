@@ -9,28 +9,20 @@ namespace GALRARIX.Options {
     public class ColorSelect : ButtonSelect, IOptionSelect
     {
         private readonly Panel m_oSwatch;
-        private readonly Button m_oChange;
         private Color m_oSelectedColor = Color.Empty;
 
         public event EventHandler OptionValueChanged;
 
-        public ColorSelect() : this(new Panel { BorderStyle = BorderStyle.FixedSingle }, new Button()) { }
+        public ColorSelect() : this(new Panel { BorderStyle = BorderStyle.FixedSingle }) { }
 
-        private ColorSelect(Panel Swatch, Button Change) : base(Swatch, false, Change)
+        private ColorSelect(Panel Swatch) : base(Swatch, false)
         {
             m_oSwatch = Swatch;
-            m_oChange = Change;
-            m_oChange.Click += Change_Click;
         }
 
         public string ColorLabel {
             get { return m_oLabel.Text; }
             set { m_oLabel.Text = value; }
-        }
-
-        public string ChangeButtonText {
-            get { return m_oChange.Text; }
-            set { m_oChange.Text = value; }
         }
 
         public Color SelectedColor {
@@ -50,7 +42,7 @@ namespace GALRARIX.Options {
             set { SelectedColor = value is Color oColor ? oColor : Color.Empty; }
         }
 
-        private void Change_Click(object sender, EventArgs e)
+        protected override void ChangeClicked()
         {
             using (ColorDialog oDialog = new ColorDialog { Color = m_oSelectedColor, FullOpen = true }) {
                 if (oDialog.ShowDialog(this) == DialogResult.OK) {

@@ -7,40 +7,23 @@ namespace GALRARIX.Options {
     /// Chooses a picture file: a preview of PictureSize, Change to pick a file and Clear for none.
     /// Picture is the file's path.
     /// </summary>
-    public class PictureSelect : ButtonSelect, IOptionSelect
+    public class PictureSelect : FileSelect, IOptionSelect
     {
         private readonly PictureBox m_oPreview;
-        private readonly Button m_oChange;
-        private readonly Button m_oClear;
         private Size m_oPictureSize = new Size(100, 50);
-        private string m_sPicture = "";
 
         public event EventHandler OptionValueChanged;
 
-        public PictureSelect() : this(new PictureBox { SizeMode = PictureBoxSizeMode.Zoom, BorderStyle = BorderStyle.FixedSingle }, new Button(), new Button()) { }
+        public PictureSelect() : this(new PictureBox { SizeMode = PictureBoxSizeMode.Zoom, BorderStyle = BorderStyle.FixedSingle }) { }
 
-        private PictureSelect(PictureBox Preview, Button Change, Button Clear) : base(Preview, true, Change, Clear)
+        private PictureSelect(PictureBox Preview) : base(Preview, true, "Pictures|*.bmp;*.gif;*.jpg;*.jpeg;*.png", new Button())
         {
             m_oPreview = Preview;
-            m_oChange = Change;
-            m_oClear = Clear;
-            m_oChange.Click += Change_Click;
-            m_oClear.Click += (sender, e) => Picture = "";
         }
 
         public string PictureLabel {
             get { return m_oLabel.Text; }
             set { m_oLabel.Text = value; }
-        }
-
-        public string ChangeButtonText {
-            get { return m_oChange.Text; }
-            set { m_oChange.Text = value; }
-        }
-
-        public string ClearButtonText {
-            get { return m_oClear.Text; }
-            set { m_oClear.Text = value; }
         }
 
         public Size PictureSize {
@@ -53,16 +36,8 @@ namespace GALRARIX.Options {
         }
 
         public string Picture {
-            get { return m_sPicture; }
-            set {
-                value = value ?? "";
-                if (value == m_sPicture) {
-                    return;
-                }
-                m_sPicture = value;
-                m_oPreview.ImageLocation = value == "" ? null : value;
-                OptionValueChanged?.Invoke(this, EventArgs.Empty);
-            }
+            get { return FilePath; }
+            set { FilePath = value; }
         }
 
         object IOptionSelect.OptionValue {
@@ -70,13 +45,10 @@ namespace GALRARIX.Options {
             set { Picture = (string)value; }
         }
 
-        private void Change_Click(object sender, EventArgs e)
+        protected override void FilePathChanged()
         {
-            using (OpenFileDialog oDialog = new OpenFileDialog { Filter = "Pictures|*.bmp;*.gif;*.jpg;*.jpeg;*.png|All files|*.*", FileName = m_sPicture }) {
-                if (oDialog.ShowDialog(this) == DialogResult.OK) {
-                    Picture = oDialog.FileName;
-                }
-            }
+            m_oPreview.ImageLocation = FilePath == "" ? null : FilePath;
+            OptionValueChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 }
