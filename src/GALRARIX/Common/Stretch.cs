@@ -7,7 +7,8 @@ using Microsoft.VisualBasic;
 namespace GALRARIX.Common {
     /// <summary>
     /// Records the layout of every control under a target, then scales it to the target's
-    /// current size. Docked controls are left to their docking.
+    /// current size. Docked controls are left to their docking, and the parts of a control that
+    /// is no panel or group box (a NumericUpDown's box and buttons) to the control's own layout.
     /// </summary>
     public class Stretch
     {
@@ -38,7 +39,9 @@ namespace GALRARIX.Common {
                 if (oControl.Dock == DockStyle.None) {
                     m_oRecorded.Add(new KeyValuePair<Control, Rectangle>(oControl, oControl.Bounds));
                 }
-                Record(oControl);
+                if (oControl is Panel || oControl is GroupBox) {
+                    Record(oControl);
+                }
             }
         }
 
