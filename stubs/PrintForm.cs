@@ -1,5 +1,6 @@
 // STAND-IN for Visual Basic PowerPacks' PrintForm, which is not served for these machines. It
-// prints an image of a form's client area through System.Drawing.Printing.
+// prints an image of a form's client area, as it shows on the screen, through
+// System.Drawing.Printing.
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -28,10 +29,16 @@ namespace Microsoft.VisualBasic.PowerPacks.Printing {
         {
             using (Bitmap oImage = new Bitmap(printForm.ClientSize.Width, printForm.ClientSize.Height))
             using (PrintDocument oDocument = new PrintDocument()) {
-                printForm.DrawToBitmap(oImage, new Rectangle(Point.Empty, oImage.Size));
+                // Lets the form repaint where a dialog covered it before its image is taken.
+                printForm.Refresh();
+                Application.DoEvents();
+                using (Graphics g = Graphics.FromImage(oImage)) {
+                    g.CopyFromScreen(printForm.PointToScreen(Point.Empty), Point.Empty, oImage.Size);
+                }
                 oDocument.DocumentName = DocumentName;
                 if (PrinterSettings != null) {
                     oDocument.PrinterSettings = PrinterSettings;
+                    oDocument.DefaultPageSettings = PrinterSettings.DefaultPageSettings;
                 }
                 if (PrintAction == PrintAction.PrintToFile) {
                     oDocument.PrinterSettings.PrintToFile = true;
