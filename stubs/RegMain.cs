@@ -26,7 +26,6 @@ namespace GALRARIX.Registration {
         public event VerifyRegDuringRunVisibleChangedEventHandler VerifyRegDuringRunVisibleChanged;
 
         private readonly string m_sProgramName;
-        private readonly List<long> m_oProgramCodes = new List<long>();
         private bool m_bTrialUnlimited;
         private readonly List<Control> m_oNotices = new List<Control>();
         private readonly Timer m_oNoticeTimer = new Timer();
@@ -43,13 +42,14 @@ namespace GALRARIX.Registration {
         public RegMain(string ProgramName, long ProgramCode, string Version, string URL)
         {
             m_sProgramName = ProgramName;
-            m_oProgramCodes.Add(ProgramCode);
             m_oNoticeTimer.Tick += (sender, e) => HideNotice();
         }
 
+        /// <summary>
+        /// Another program code the registration may carry; none is registered here.
+        /// </summary>
         public void AddLowerProgramCode(long ProgramCode)
         {
-            m_oProgramCodes.Add(ProgramCode);
         }
 
         /// <summary>
