@@ -229,16 +229,27 @@ namespace Safety_Scoreboard_Standard.Tests {
         {
             TestProgram.Run(() => {
                 frmScoreboard oBoard = TestProgram.Start();
-                string sFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "keys.ps");
-                System.IO.File.Delete(sFile);
+                // The printer that .ci/run sets up, cups-pdf, writes each job to ~/PDF of the
+                // user (from the password file: the tests' HOME is another).
+                string sHome = System.IO.File.ReadLines("/etc/passwd").Select(l => l.Split(':')).First(f => f[0] == Environment.UserName)[5];
+                System.IO.DirectoryInfo oPrinted = System.IO.Directory.CreateDirectory(sHome + "/PDF");
+                DateTime oBefore = DateTime.Now.AddSeconds(-1);
                 TestProgram.AnswerDialogs(f => {
-                    frmOptions oOptions = (frmOptions)f;
-                    oOptions.PrintForm1.PrinterSettings = new System.Drawing.Printing.PrinterSettings { PrintToFile = true, PrintFileName = sFile };
-                    oOptions.PrintForm1.Print(oOptions, Microsoft.VisualBasic.PowerPacks.Printing.PrintForm.PrintOption.ClientAreaOnly);
+                    if (!(f is frmOptions oOptions)) {
+                        return "OK";
+                    }
+                    oOptions.btnPrintForm.PerformClick();
                     return "Cancel";
                 });
                 Press(oBoard, Keys.F2);
-                Assert.True(new System.IO.FileInfo(sFile).Length > 0);
+                System.Text.RegularExpressions.Match oPage = System.Text.RegularExpressions.Match.Empty;
+                for (int i = 0; i < 100 && !oPage.Success; i++) {
+                    TestProgram.Pump(200);
+                    System.IO.FileInfo oFile = oPrinted.GetFiles("*.pdf").FirstOrDefault(p => p.LastWriteTime > oBefore);
+                    oPage = System.Text.RegularExpressions.Regex.Match(oFile == null ? "" : System.IO.File.ReadAllText(oFile.FullName), @"/MediaBox \[0 0 (\d+) (\d+)\]");
+                }
+                Assert.True(oPage.Success);
+                Assert.True(int.Parse(oPage.Groups[1].Value) > int.Parse(oPage.Groups[2].Value));
             });
         }
 
