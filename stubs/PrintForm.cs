@@ -36,14 +36,8 @@ namespace Microsoft.VisualBasic.PowerPacks.Printing {
                     g.CopyFromScreen(printForm.PointToScreen(Point.Empty), Point.Empty, oImage.Size);
                 }
                 oDocument.DocumentName = DocumentName;
-                if (PrinterSettings != null) {
-                    oDocument.PrinterSettings = PrinterSettings;
-                    oDocument.DefaultPageSettings = PrinterSettings.DefaultPageSettings;
-                }
-                if (PrintAction == PrintAction.PrintToFile) {
-                    oDocument.PrinterSettings.PrintToFile = true;
-                    oDocument.PrinterSettings.PrintFileName = PrintFileName;
-                }
+                oDocument.PrinterSettings = PrinterSettings;
+                oDocument.DefaultPageSettings = PrinterSettings.DefaultPageSettings;
                 oDocument.PrintPage += (sender, e) => e.Graphics.DrawImage(oImage, e.MarginBounds.Location);
                 oDocument.Print();
             }

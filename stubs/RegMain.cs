@@ -1,7 +1,6 @@
 // STAND-IN for the maker's registration library (GALRARIX.Registration), a licence check that
 // can't be had here. It behaves as an unregistered copy: no key, setting, date or call makes it
 // registered. Only the members that Safety Scoreboard Standard calls are here.
-using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -112,7 +111,7 @@ namespace GALRARIX.Registration {
                 m_oNotices.Add(oNotice);
             }
             VerifyRegDuringRunVisibleChanged?.Invoke(true);
-            m_oNoticeTimer.Interval = (int)Math.Max(1L, Seconds) * 1000;
+            m_oNoticeTimer.Interval = (int)Seconds * 1000;
             m_oNoticeTimer.Enabled = true;
         }
 

@@ -11,7 +11,7 @@ namespace GALRARIX.Common {
 
         public PanelStackPanel[] Panels {
             get { return m_oPanels; }
-            set { m_oPanels = value ?? new PanelStackPanel[0]; ShowCurrentPanel(); }
+            set { m_oPanels = value; ShowCurrentPanel(); }
         }
 
         public PanelStackPanel CurrentPanel {

@@ -23,9 +23,6 @@ namespace GALRARIX.Common {
 
         public void Uncover()
         {
-            if (m_iDepth == 0) {
-                return;
-            }
             m_iDepth--;
             m_oTarget.ResumeLayout();
             if (m_iDepth == 0) {

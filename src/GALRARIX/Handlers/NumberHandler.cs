@@ -90,7 +90,7 @@ namespace GALRARIX.Handlers {
             if (eKey >= Keys.D0 && eKey <= Keys.D9 || eKey >= Keys.NumPad0 && eKey <= Keys.NumPad9) {
                 long lDigit = eKey >= Keys.NumPad0 ? eKey - Keys.NumPad0 : eKey - Keys.D0;
                 // Typing on past the last digit place drops the leftmost digit.
-                long lPlaces = (long)Math.Pow(10, Math.Abs(m_lMax).ToString().Length);
+                long lPlaces = (long)Math.Pow(10, m_lMax.ToString().Length);
                 long lTyped = ((m_bNewEntry || m_sValue == "" ? 0 : lCurrent) * 10 + lDigit) % lPlaces;
                 m_bNewEntry = false;
                 SetValue(lTyped.ToString(), ValueChangedReason.Keyboard);

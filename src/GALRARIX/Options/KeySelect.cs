@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Media;
 using System.Windows.Forms;
 
 namespace GALRARIX.Options {
@@ -63,7 +62,6 @@ namespace GALRARIX.Options {
             e.Handled = true;
             e.SuppressKeyPress = true;
             if (Store != null && !Store.KeyAllowed(e.KeyCode)) {
-                SystemSounds.Beep.Play();
                 return;
             }
             KeyCode = e.KeyCode;

@@ -77,7 +77,6 @@ namespace GALRARIX.Options {
 
         public Keys this[string Name] {
             get { return GetValue(cKeys, Name) is Keys eKey ? eKey : Keys.None; }
-            set { SetValue(cKeys, Name, value); }
         }
 
         public string get_Text(string Name) { return (string)GetValue(cText, Name); }
@@ -96,9 +95,6 @@ namespace GALRARIX.Options {
         /// </summary>
         public void Copy(ref OptionStore Source)
         {
-            if (ReferenceEquals(Source, this)) {
-                return;
-            }
             m_oValues.Clear();
             m_oDefaults.Clear();
             m_oDisallowedKeys.Clear();

@@ -6,10 +6,5 @@ namespace GALRARIX.Options {
     /// </summary>
     public class TimeSelect : DateTimePicker
     {
-        public TimeSelect()
-        {
-            Format = DateTimePickerFormat.Time;
-            ShowUpDown = true;
-        }
     }
 }

@@ -51,22 +51,18 @@ namespace Safety_Scoreboard_Standard.My {
 
             public frmScoreboard frmScoreboard {
                 get { return Create__Instance__(ref m_frmScoreboard); }
-                set { m_frmScoreboard = value; }
             }
 
             public frmController frmController {
                 get { return Create__Instance__(ref m_frmController); }
-                set { m_frmController = value; }
             }
 
             public frmOptions frmOptions {
                 get { return Create__Instance__(ref m_frmOptions); }
-                set { m_frmOptions = value; }
             }
 
             public frmSplash frmSplash {
                 get { return Create__Instance__(ref m_frmSplash); }
-                set { m_frmSplash = value; }
             }
         }
     }
