@@ -102,6 +102,14 @@ namespace Safety_Scoreboard_Standard.Tests {
                 TestProgram.Pump(3500);
                 Assert.Equal("6", oBoard.hDays1.Value);
                 Assert.Equal("5", oBoard.hDays2.Value);
+                // Waking from two days' sleep before the increment moment adds one day at once and
+                // the other at the moment.
+                typeof(frmScoreboard).GetField("m_oLastDateUpdated", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(oBoard, DateTime.Today.AddDays(-2));
+                modScoreboard.SBOptions.set_Text(modScoreboard.cTIncrementDaysTime, ((long)DateTime.Now.TimeOfDay.TotalSeconds + 2).ToString());
+                TestProgram.Pump(600);
+                Assert.Equal("7", oBoard.hDays1.Value);
+                TestProgram.Pump(3000);
+                Assert.Equal("8", oBoard.hDays1.Value);
             });
         }
 

@@ -1732,7 +1732,7 @@ namespace Safety_Scoreboard_Standard
 				if (DaysPassed > 0L)
 				{
 					// could have changed when we removed a day, or just 0.
-					m_oLastDateUpdated = CurrentDateTime.Date;
+					m_oLastDateUpdated = m_oLastDateUpdated.AddDays(DaysPassed);
 					ChangeDaysByAmount(DaysPassed);
 				}
 			}
