@@ -575,22 +575,22 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler obj = new global::System.EventHandler(this.HighlightNothing_Enter);
-                global::System.EventHandler value1 = new global::System.EventHandler(this.btnExit_Click);
-                global::System.Windows.Forms.PreviewKeyDownEventHandler value2 = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightNothing_Enter);
+                global::System.EventHandler clickHandler = new global::System.EventHandler(this.btnExit_Click);
+                global::System.Windows.Forms.PreviewKeyDownEventHandler previewKeyDownHandler = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
                 if (_btnExit is object)
                 {
-                    _btnExit.Enter -= obj;
-                    _btnExit.Click -= value1;
-                    _btnExit.PreviewKeyDown -= value2;
+                    _btnExit.Enter -= enterHandler;
+                    _btnExit.Click -= clickHandler;
+                    _btnExit.PreviewKeyDown -= previewKeyDownHandler;
                 }
 
                 _btnExit = value;
                 if (_btnExit is object)
                 {
-                    _btnExit.Enter += obj;
-                    _btnExit.Click += value1;
-                    _btnExit.PreviewKeyDown += value2;
+                    _btnExit.Enter += enterHandler;
+                    _btnExit.Click += clickHandler;
+                    _btnExit.PreviewKeyDown += previewKeyDownHandler;
                 }
             }
         }
@@ -608,22 +608,22 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler obj = new global::System.EventHandler(this.HighlightNothing_Enter);
-                global::System.EventHandler value1 = new global::System.EventHandler(this.btnHelp_Click);
-                global::System.Windows.Forms.PreviewKeyDownEventHandler value2 = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightNothing_Enter);
+                global::System.EventHandler clickHandler = new global::System.EventHandler(this.btnHelp_Click);
+                global::System.Windows.Forms.PreviewKeyDownEventHandler previewKeyDownHandler = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
                 if (_btnHelp is object)
                 {
-                    _btnHelp.Enter -= obj;
-                    _btnHelp.Click -= value1;
-                    _btnHelp.PreviewKeyDown -= value2;
+                    _btnHelp.Enter -= enterHandler;
+                    _btnHelp.Click -= clickHandler;
+                    _btnHelp.PreviewKeyDown -= previewKeyDownHandler;
                 }
 
                 _btnHelp = value;
                 if (_btnHelp is object)
                 {
-                    _btnHelp.Enter += obj;
-                    _btnHelp.Click += value1;
-                    _btnHelp.PreviewKeyDown += value2;
+                    _btnHelp.Enter += enterHandler;
+                    _btnHelp.Click += clickHandler;
+                    _btnHelp.PreviewKeyDown += previewKeyDownHandler;
                 }
             }
         }
@@ -641,22 +641,22 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler obj = new global::System.EventHandler(this.HighlightNothing_Enter);
-                global::System.EventHandler value1 = new global::System.EventHandler(this.btnOptions_Click);
-                global::System.Windows.Forms.PreviewKeyDownEventHandler value2 = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightNothing_Enter);
+                global::System.EventHandler clickHandler = new global::System.EventHandler(this.btnOptions_Click);
+                global::System.Windows.Forms.PreviewKeyDownEventHandler previewKeyDownHandler = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
                 if (_btnOptions is object)
                 {
-                    _btnOptions.Enter -= obj;
-                    _btnOptions.Click -= value1;
-                    _btnOptions.PreviewKeyDown -= value2;
+                    _btnOptions.Enter -= enterHandler;
+                    _btnOptions.Click -= clickHandler;
+                    _btnOptions.PreviewKeyDown -= previewKeyDownHandler;
                 }
 
                 _btnOptions = value;
                 if (_btnOptions is object)
                 {
-                    _btnOptions.Enter += obj;
-                    _btnOptions.Click += value1;
-                    _btnOptions.PreviewKeyDown += value2;
+                    _btnOptions.Enter += enterHandler;
+                    _btnOptions.Click += clickHandler;
+                    _btnOptions.PreviewKeyDown += previewKeyDownHandler;
                 }
             }
         }
@@ -674,22 +674,22 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler obj = new global::System.EventHandler(this.HighlightNothing_Enter);
-                global::System.Windows.Forms.MouseEventHandler value1 = new global::System.Windows.Forms.MouseEventHandler(this.btnBuzzer_MouseUp);
-                global::System.Windows.Forms.MouseEventHandler value2 = new global::System.Windows.Forms.MouseEventHandler(this.btnBuzzer_MouseDown);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightNothing_Enter);
+                global::System.Windows.Forms.MouseEventHandler mouseUpHandler = new global::System.Windows.Forms.MouseEventHandler(this.btnBuzzer_MouseUp);
+                global::System.Windows.Forms.MouseEventHandler mouseDownHandler = new global::System.Windows.Forms.MouseEventHandler(this.btnBuzzer_MouseDown);
                 if (_btnBuzzer is object)
                 {
-                    _btnBuzzer.Enter -= obj;
-                    _btnBuzzer.MouseUp -= value1;
-                    _btnBuzzer.MouseDown -= value2;
+                    _btnBuzzer.Enter -= enterHandler;
+                    _btnBuzzer.MouseUp -= mouseUpHandler;
+                    _btnBuzzer.MouseDown -= mouseDownHandler;
                 }
 
                 _btnBuzzer = value;
                 if (_btnBuzzer is object)
                 {
-                    _btnBuzzer.Enter += obj;
-                    _btnBuzzer.MouseUp += value1;
-                    _btnBuzzer.MouseDown += value2;
+                    _btnBuzzer.Enter += enterHandler;
+                    _btnBuzzer.MouseUp += mouseUpHandler;
+                    _btnBuzzer.MouseDown += mouseDownHandler;
                 }
             }
         }
@@ -711,16 +711,16 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = new global::System.EventHandler(this.HighlightElement_Enter);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightElement_Enter);
                 if (_lednDate1 is object)
                 {
-                    _lednDate1.Enter -= value1;
+                    _lednDate1.Enter -= enterHandler;
                 }
 
                 _lednDate1 = value;
                 if (_lednDate1 is object)
                 {
-                    _lednDate1.Enter += value1;
+                    _lednDate1.Enter += enterHandler;
                 }
             }
         }
@@ -738,16 +738,16 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = new global::System.EventHandler(this.HighlightElement_Enter);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightElement_Enter);
                 if (_lednDate2 is object)
                 {
-                    _lednDate2.Enter -= value1;
+                    _lednDate2.Enter -= enterHandler;
                 }
 
                 _lednDate2 = value;
                 if (_lednDate2 is object)
                 {
-                    _lednDate2.Enter += value1;
+                    _lednDate2.Enter += enterHandler;
                 }
             }
         }
@@ -767,16 +767,16 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = new global::System.EventHandler(this.HighlightElement_Enter);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightElement_Enter);
                 if (_lednDate3 is object)
                 {
-                    _lednDate3.Enter -= value1;
+                    _lednDate3.Enter -= enterHandler;
                 }
 
                 _lednDate3 = value;
                 if (_lednDate3 is object)
                 {
-                    _lednDate3.Enter += value1;
+                    _lednDate3.Enter += enterHandler;
                 }
             }
         }
@@ -804,16 +804,16 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = new global::System.EventHandler(this.pspBottomText_SizeChanged);
+                global::System.EventHandler sizeChangedHandler = new global::System.EventHandler(this.pspBottomText_SizeChanged);
                 if (_pspBottomText is object)
                 {
-                    _pspBottomText.SizeChanged -= value1;
+                    _pspBottomText.SizeChanged -= sizeChangedHandler;
                 }
 
                 _pspBottomText = value;
                 if (_pspBottomText is object)
                 {
-                    _pspBottomText.SizeChanged += value1;
+                    _pspBottomText.SizeChanged += sizeChangedHandler;
                 }
             }
         }
@@ -837,16 +837,16 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = new global::System.EventHandler(this.pspTopText_SizeChanged);
+                global::System.EventHandler sizeChangedHandler = new global::System.EventHandler(this.pspTopText_SizeChanged);
                 if (_pspTopText is object)
                 {
-                    _pspTopText.SizeChanged -= value1;
+                    _pspTopText.SizeChanged -= sizeChangedHandler;
                 }
 
                 _pspTopText = value;
                 if (_pspTopText is object)
                 {
-                    _pspTopText.SizeChanged += value1;
+                    _pspTopText.SizeChanged += sizeChangedHandler;
                 }
             }
         }
@@ -872,16 +872,16 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = new global::System.EventHandler(this.HighlightElement_Enter);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightElement_Enter);
                 if (_lednDays2 is object)
                 {
-                    _lednDays2.Enter -= value1;
+                    _lednDays2.Enter -= enterHandler;
                 }
 
                 _lednDays2 = value;
                 if (_lednDays2 is object)
                 {
-                    _lednDays2.Enter += value1;
+                    _lednDays2.Enter += enterHandler;
                 }
             }
         }
@@ -899,16 +899,16 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = new global::System.EventHandler(this.HighlightElement_Enter);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightElement_Enter);
                 if (_lednDays1 is object)
                 {
-                    _lednDays1.Enter -= value1;
+                    _lednDays1.Enter -= enterHandler;
                 }
 
                 _lednDays1 = value;
                 if (_lednDays1 is object)
                 {
-                    _lednDays1.Enter += value1;
+                    _lednDays1.Enter += enterHandler;
                 }
             }
         }
@@ -934,22 +934,22 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler obj = new global::System.EventHandler(this.HighlightNothing_Enter);
-                global::System.EventHandler value1 = new global::System.EventHandler(this.nudDays1_ValueChanged);
-                global::System.Windows.Forms.PreviewKeyDownEventHandler value2 = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightNothing_Enter);
+                global::System.EventHandler valueChangedHandler = new global::System.EventHandler(this.nudDays1_ValueChanged);
+                global::System.Windows.Forms.PreviewKeyDownEventHandler previewKeyDownHandler = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
                 if (_nudDays1 is object)
                 {
-                    _nudDays1.Enter -= obj;
-                    _nudDays1.ValueChanged -= value1;
-                    _nudDays1.PreviewKeyDown -= value2;
+                    _nudDays1.Enter -= enterHandler;
+                    _nudDays1.ValueChanged -= valueChangedHandler;
+                    _nudDays1.PreviewKeyDown -= previewKeyDownHandler;
                 }
 
                 _nudDays1 = value;
                 if (_nudDays1 is object)
                 {
-                    _nudDays1.Enter += obj;
-                    _nudDays1.ValueChanged += value1;
-                    _nudDays1.PreviewKeyDown += value2;
+                    _nudDays1.Enter += enterHandler;
+                    _nudDays1.ValueChanged += valueChangedHandler;
+                    _nudDays1.PreviewKeyDown += previewKeyDownHandler;
                 }
             }
         }
@@ -967,22 +967,22 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler obj = new global::System.EventHandler(this.HighlightNothing_Enter);
-                global::System.EventHandler value1 = new global::System.EventHandler(this.nudDays2_ValueChanged);
-                global::System.Windows.Forms.PreviewKeyDownEventHandler value2 = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightNothing_Enter);
+                global::System.EventHandler valueChangedHandler = new global::System.EventHandler(this.nudDays2_ValueChanged);
+                global::System.Windows.Forms.PreviewKeyDownEventHandler previewKeyDownHandler = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
                 if (_nudDays2 is object)
                 {
-                    _nudDays2.Enter -= obj;
-                    _nudDays2.ValueChanged -= value1;
-                    _nudDays2.PreviewKeyDown -= value2;
+                    _nudDays2.Enter -= enterHandler;
+                    _nudDays2.ValueChanged -= valueChangedHandler;
+                    _nudDays2.PreviewKeyDown -= previewKeyDownHandler;
                 }
 
                 _nudDays2 = value;
                 if (_nudDays2 is object)
                 {
-                    _nudDays2.Enter += obj;
-                    _nudDays2.ValueChanged += value1;
-                    _nudDays2.PreviewKeyDown += value2;
+                    _nudDays2.Enter += enterHandler;
+                    _nudDays2.ValueChanged += valueChangedHandler;
+                    _nudDays2.PreviewKeyDown += previewKeyDownHandler;
                 }
             }
         }
@@ -1000,22 +1000,22 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler obj = new global::System.EventHandler(this.HighlightNothing_Enter);
-                global::System.EventHandler value1 = new global::System.EventHandler(this.nudDate1_ValueChanged);
-                global::System.Windows.Forms.PreviewKeyDownEventHandler value2 = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightNothing_Enter);
+                global::System.EventHandler valueChangedHandler = new global::System.EventHandler(this.nudDate1_ValueChanged);
+                global::System.Windows.Forms.PreviewKeyDownEventHandler previewKeyDownHandler = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
                 if (_nudDate1 is object)
                 {
-                    _nudDate1.Enter -= obj;
-                    _nudDate1.ValueChanged -= value1;
-                    _nudDate1.PreviewKeyDown -= value2;
+                    _nudDate1.Enter -= enterHandler;
+                    _nudDate1.ValueChanged -= valueChangedHandler;
+                    _nudDate1.PreviewKeyDown -= previewKeyDownHandler;
                 }
 
                 _nudDate1 = value;
                 if (_nudDate1 is object)
                 {
-                    _nudDate1.Enter += obj;
-                    _nudDate1.ValueChanged += value1;
-                    _nudDate1.PreviewKeyDown += value2;
+                    _nudDate1.Enter += enterHandler;
+                    _nudDate1.ValueChanged += valueChangedHandler;
+                    _nudDate1.PreviewKeyDown += previewKeyDownHandler;
                 }
             }
         }
@@ -1033,22 +1033,22 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler obj = new global::System.EventHandler(this.HighlightNothing_Enter);
-                global::System.EventHandler value1 = new global::System.EventHandler(this.nudDate2_ValueChanged);
-                global::System.Windows.Forms.PreviewKeyDownEventHandler value2 = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightNothing_Enter);
+                global::System.EventHandler valueChangedHandler = new global::System.EventHandler(this.nudDate2_ValueChanged);
+                global::System.Windows.Forms.PreviewKeyDownEventHandler previewKeyDownHandler = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
                 if (_nudDate2 is object)
                 {
-                    _nudDate2.Enter -= obj;
-                    _nudDate2.ValueChanged -= value1;
-                    _nudDate2.PreviewKeyDown -= value2;
+                    _nudDate2.Enter -= enterHandler;
+                    _nudDate2.ValueChanged -= valueChangedHandler;
+                    _nudDate2.PreviewKeyDown -= previewKeyDownHandler;
                 }
 
                 _nudDate2 = value;
                 if (_nudDate2 is object)
                 {
-                    _nudDate2.Enter += obj;
-                    _nudDate2.ValueChanged += value1;
-                    _nudDate2.PreviewKeyDown += value2;
+                    _nudDate2.Enter += enterHandler;
+                    _nudDate2.ValueChanged += valueChangedHandler;
+                    _nudDate2.PreviewKeyDown += previewKeyDownHandler;
                 }
             }
         }
@@ -1066,22 +1066,22 @@ namespace Safety_Scoreboard_Standard
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler obj = new global::System.EventHandler(this.HighlightNothing_Enter);
-                global::System.EventHandler value1 = new global::System.EventHandler(this.nudDate3_ValueChanged);
-                global::System.Windows.Forms.PreviewKeyDownEventHandler value2 = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
+                global::System.EventHandler enterHandler = new global::System.EventHandler(this.HighlightNothing_Enter);
+                global::System.EventHandler valueChangedHandler = new global::System.EventHandler(this.nudDate3_ValueChanged);
+                global::System.Windows.Forms.PreviewKeyDownEventHandler previewKeyDownHandler = new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
                 if (_nudDate3 is object)
                 {
-                    _nudDate3.Enter -= obj;
-                    _nudDate3.ValueChanged -= value1;
-                    _nudDate3.PreviewKeyDown -= value2;
+                    _nudDate3.Enter -= enterHandler;
+                    _nudDate3.ValueChanged -= valueChangedHandler;
+                    _nudDate3.PreviewKeyDown -= previewKeyDownHandler;
                 }
 
                 _nudDate3 = value;
                 if (_nudDate3 is object)
                 {
-                    _nudDate3.Enter += obj;
-                    _nudDate3.ValueChanged += value1;
-                    _nudDate3.PreviewKeyDown += value2;
+                    _nudDate3.Enter += enterHandler;
+                    _nudDate3.ValueChanged += valueChangedHandler;
+                    _nudDate3.PreviewKeyDown += previewKeyDownHandler;
                 }
             }
         }

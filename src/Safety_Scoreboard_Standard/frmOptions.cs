@@ -936,15 +936,15 @@ namespace Safety_Scoreboard_Standard
 			{
 				// Replacing the button through this property moves the Click handler to the new
 				// button, and a null value leaves no handler attached.
-				EventHandler EventHandler = new EventHandler(this.btnResetKeys_Click);
+				EventHandler clickHandler = new EventHandler(this.btnResetKeys_Click);
 				if (_btnResetKeys != null)
 				{
-					_btnResetKeys.Click -= EventHandler;
+					_btnResetKeys.Click -= clickHandler;
 				}
 				_btnResetKeys = value;
 				if (_btnResetKeys != null)
 				{
-					_btnResetKeys.Click += EventHandler;
+					_btnResetKeys.Click += clickHandler;
 				}
 			}
 		}
@@ -958,15 +958,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.btnOk_Click);
+				EventHandler clickHandler = new EventHandler(this.btnOk_Click);
 				if (_btnOk != null)
 				{
-					_btnOk.Click -= EventHandler;
+					_btnOk.Click -= clickHandler;
 				}
 				_btnOk = value;
 				if (_btnOk != null)
 				{
-					_btnOk.Click += EventHandler;
+					_btnOk.Click += clickHandler;
 				}
 			}
 		}
@@ -980,15 +980,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.btnCancel_Click);
+				EventHandler clickHandler = new EventHandler(this.btnCancel_Click);
 				if (_btnCancel != null)
 				{
-					_btnCancel.Click -= EventHandler;
+					_btnCancel.Click -= clickHandler;
 				}
 				_btnCancel = value;
 				if (_btnCancel != null)
 				{
-					_btnCancel.Click += EventHandler;
+					_btnCancel.Click += clickHandler;
 				}
 			}
 		}
@@ -1041,15 +1041,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.udSelectedThickness_ValueChanged);
+				EventHandler valueChangedHandler = new EventHandler(this.udSelectedThickness_ValueChanged);
 				if (_udSelectedThickness != null)
 				{
-					_udSelectedThickness.ValueChanged -= EventHandler;
+					_udSelectedThickness.ValueChanged -= valueChangedHandler;
 				}
 				_udSelectedThickness = value;
 				if (_udSelectedThickness != null)
 				{
-					_udSelectedThickness.ValueChanged += EventHandler;
+					_udSelectedThickness.ValueChanged += valueChangedHandler;
 				}
 			}
 		}
@@ -1089,15 +1089,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.btnResetColors_Click);
+				EventHandler clickHandler = new EventHandler(this.btnResetColors_Click);
 				if (_btnResetColors != null)
 				{
-					_btnResetColors.Click -= EventHandler;
+					_btnResetColors.Click -= clickHandler;
 				}
 				_btnResetColors = value;
 				if (_btnResetColors != null)
 				{
-					_btnResetColors.Click += EventHandler;
+					_btnResetColors.Click += clickHandler;
 				}
 			}
 		}
@@ -1113,18 +1113,18 @@ namespace Safety_Scoreboard_Standard
 			{
 				// Both sound events follow the control when it is replaced, and they are detached
 				// together.
-				GALRARIX.Options.SoundSelect.DefaultClickedEventHandler DefaultClickedEventHandler = new GALRARIX.Options.SoundSelect.DefaultClickedEventHandler(this.ssBuzzer_DefaultClicked);
-				GALRARIX.Options.SoundSelect.SoundChangedEventHandler SoundChangedEventHandler = new GALRARIX.Options.SoundSelect.SoundChangedEventHandler(this.ssBuzzer_SoundChanged);
+				GALRARIX.Options.SoundSelect.DefaultClickedEventHandler defaultClickedHandler = new GALRARIX.Options.SoundSelect.DefaultClickedEventHandler(this.ssBuzzer_DefaultClicked);
+				GALRARIX.Options.SoundSelect.SoundChangedEventHandler soundChangedHandler = new GALRARIX.Options.SoundSelect.SoundChangedEventHandler(this.ssBuzzer_SoundChanged);
 				if (_ssBuzzer != null)
 				{
-					_ssBuzzer.DefaultClicked -= DefaultClickedEventHandler;
-					_ssBuzzer.SoundChanged -= SoundChangedEventHandler;
+					_ssBuzzer.DefaultClicked -= defaultClickedHandler;
+					_ssBuzzer.SoundChanged -= soundChangedHandler;
 				}
 				_ssBuzzer = value;
 				if (_ssBuzzer != null)
 				{
-					_ssBuzzer.DefaultClicked += DefaultClickedEventHandler;
-					_ssBuzzer.SoundChanged += SoundChangedEventHandler;
+					_ssBuzzer.DefaultClicked += defaultClickedHandler;
+					_ssBuzzer.SoundChanged += soundChangedHandler;
 				}
 			}
 		}
@@ -1138,15 +1138,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.chkShowControlScreen_Click);
+				EventHandler clickHandler = new EventHandler(this.chkShowControlScreen_Click);
 				if (_chkShowControlScreen != null)
 				{
-					_chkShowControlScreen.Click -= EventHandler;
+					_chkShowControlScreen.Click -= clickHandler;
 				}
 				_chkShowControlScreen = value;
 				if (_chkShowControlScreen != null)
 				{
-					_chkShowControlScreen.Click += EventHandler;
+					_chkShowControlScreen.Click += clickHandler;
 				}
 			}
 		}
@@ -1160,15 +1160,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				GALRARIX.Options.DigitTypeSelect.DigitTypeChangedEventHandler DigitTypeChangedEventHandler = new GALRARIX.Options.DigitTypeSelect.DigitTypeChangedEventHandler(this.dsDigitType_DigitTypeChanged);
+				GALRARIX.Options.DigitTypeSelect.DigitTypeChangedEventHandler digitTypeChangedHandler = new GALRARIX.Options.DigitTypeSelect.DigitTypeChangedEventHandler(this.dsDigitType_DigitTypeChanged);
 				if (_dsDigitType != null)
 				{
-					_dsDigitType.DigitTypeChanged -= DigitTypeChangedEventHandler;
+					_dsDigitType.DigitTypeChanged -= digitTypeChangedHandler;
 				}
 				_dsDigitType = value;
 				if (_dsDigitType != null)
 				{
-					_dsDigitType.DigitTypeChanged += DigitTypeChangedEventHandler;
+					_dsDigitType.DigitTypeChanged += digitTypeChangedHandler;
 				}
 			}
 		}
@@ -1208,15 +1208,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.chkSaveWindowState_Click);
+				EventHandler clickHandler = new EventHandler(this.chkSaveWindowState_Click);
 				if (_chkSaveWindowState != null)
 				{
-					_chkSaveWindowState.Click -= EventHandler;
+					_chkSaveWindowState.Click -= clickHandler;
 				}
 				_chkSaveWindowState = value;
 				if (_chkSaveWindowState != null)
 				{
-					_chkSaveWindowState.Click += EventHandler;
+					_chkSaveWindowState.Click += clickHandler;
 				}
 			}
 		}
@@ -1230,15 +1230,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.btnPrintForm_Click);
+				EventHandler clickHandler = new EventHandler(this.btnPrintForm_Click);
 				if (_btnPrintForm != null)
 				{
-					_btnPrintForm.Click -= EventHandler;
+					_btnPrintForm.Click -= clickHandler;
 				}
 				_btnPrintForm = value;
 				if (_btnPrintForm != null)
 				{
-					_btnPrintForm.Click += EventHandler;
+					_btnPrintForm.Click += clickHandler;
 				}
 			}
 		}
@@ -1304,15 +1304,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.btnResetAllText_Click);
+				EventHandler clickHandler = new EventHandler(this.btnResetAllText_Click);
 				if (_btnResetAllText != null)
 				{
-					_btnResetAllText.Click -= EventHandler;
+					_btnResetAllText.Click -= clickHandler;
 				}
 				_btnResetAllText = value;
 				if (_btnResetAllText != null)
 				{
-					_btnResetAllText.Click += EventHandler;
+					_btnResetAllText.Click += clickHandler;
 				}
 			}
 		}
@@ -1378,15 +1378,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				GALRARIX.Options.TextSelect.TextChangedEventHandler TextChangedEventHandler = new GALRARIX.Options.TextSelect.TextChangedEventHandler(this.tsDays2_TextChanged);
+				GALRARIX.Options.TextSelect.TextChangedEventHandler textChangedHandler = new GALRARIX.Options.TextSelect.TextChangedEventHandler(this.tsDays2_TextChanged);
 				if (_tsDays2 != null)
 				{
-					_tsDays2.TextChanged -= TextChangedEventHandler;
+					_tsDays2.TextChanged -= textChangedHandler;
 				}
 				_tsDays2 = value;
 				if (_tsDays2 != null)
 				{
-					_tsDays2.TextChanged += TextChangedEventHandler;
+					_tsDays2.TextChanged += textChangedHandler;
 				}
 			}
 		}
@@ -1400,15 +1400,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				GALRARIX.Options.TextSelect.TextChangedEventHandler TextChangedEventHandler = new GALRARIX.Options.TextSelect.TextChangedEventHandler(this.tsDays1_TextChanged);
+				GALRARIX.Options.TextSelect.TextChangedEventHandler textChangedHandler = new GALRARIX.Options.TextSelect.TextChangedEventHandler(this.tsDays1_TextChanged);
 				if (_tsDays1 != null)
 				{
-					_tsDays1.TextChanged -= TextChangedEventHandler;
+					_tsDays1.TextChanged -= textChangedHandler;
 				}
 				_tsDays1 = value;
 				if (_tsDays1 != null)
 				{
-					_tsDays1.TextChanged += TextChangedEventHandler;
+					_tsDays1.TextChanged += textChangedHandler;
 				}
 			}
 		}
@@ -1513,15 +1513,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.rbTopPicture_Click);
+				EventHandler clickHandler = new EventHandler(this.rbTopPicture_Click);
 				if (_rbTopPicture != null)
 				{
-					_rbTopPicture.Click -= EventHandler;
+					_rbTopPicture.Click -= clickHandler;
 				}
 				_rbTopPicture = value;
 				if (_rbTopPicture != null)
 				{
-					_rbTopPicture.Click += EventHandler;
+					_rbTopPicture.Click += clickHandler;
 				}
 			}
 		}
@@ -1535,15 +1535,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.rbTopText_Click);
+				EventHandler clickHandler = new EventHandler(this.rbTopText_Click);
 				if (_rbTopText != null)
 				{
-					_rbTopText.Click -= EventHandler;
+					_rbTopText.Click -= clickHandler;
 				}
 				_rbTopText = value;
 				if (_rbTopText != null)
 				{
-					_rbTopText.Click += EventHandler;
+					_rbTopText.Click += clickHandler;
 				}
 			}
 		}
@@ -1583,15 +1583,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.rbBottomPicture_Click);
+				EventHandler clickHandler = new EventHandler(this.rbBottomPicture_Click);
 				if (_rbBottomPicture != null)
 				{
-					_rbBottomPicture.Click -= EventHandler;
+					_rbBottomPicture.Click -= clickHandler;
 				}
 				_rbBottomPicture = value;
 				if (_rbBottomPicture != null)
 				{
-					_rbBottomPicture.Click += EventHandler;
+					_rbBottomPicture.Click += clickHandler;
 				}
 			}
 		}
@@ -1605,15 +1605,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.rbBottomText_Click);
+				EventHandler clickHandler = new EventHandler(this.rbBottomText_Click);
 				if (_rbBottomText != null)
 				{
-					_rbBottomText.Click -= EventHandler;
+					_rbBottomText.Click -= clickHandler;
 				}
 				_rbBottomText = value;
 				if (_rbBottomText != null)
 				{
-					_rbBottomText.Click += EventHandler;
+					_rbBottomText.Click += clickHandler;
 				}
 			}
 		}
@@ -1640,15 +1640,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.dtpIncrementDays_ValueChanged);
+				EventHandler valueChangedHandler = new EventHandler(this.dtpIncrementDays_ValueChanged);
 				if (_dtpIncrementDays != null)
 				{
-					_dtpIncrementDays.ValueChanged -= EventHandler;
+					_dtpIncrementDays.ValueChanged -= valueChangedHandler;
 				}
 				_dtpIncrementDays = value;
 				if (_dtpIncrementDays != null)
 				{
-					_dtpIncrementDays.ValueChanged += EventHandler;
+					_dtpIncrementDays.ValueChanged += valueChangedHandler;
 				}
 			}
 		}
@@ -1675,15 +1675,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.chkIncrementDays2_Click);
+				EventHandler clickHandler = new EventHandler(this.chkIncrementDays2_Click);
 				if (_chkIncrementDays2 != null)
 				{
-					_chkIncrementDays2.Click -= EventHandler;
+					_chkIncrementDays2.Click -= clickHandler;
 				}
 				_chkIncrementDays2 = value;
 				if (_chkIncrementDays2 != null)
 				{
-					_chkIncrementDays2.Click += EventHandler;
+					_chkIncrementDays2.Click += clickHandler;
 				}
 			}
 		}
@@ -1697,15 +1697,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.chkIncrementDays1_Click);
+				EventHandler clickHandler = new EventHandler(this.chkIncrementDays1_Click);
 				if (_chkIncrementDays1 != null)
 				{
-					_chkIncrementDays1.Click -= EventHandler;
+					_chkIncrementDays1.Click -= clickHandler;
 				}
 				_chkIncrementDays1 = value;
 				if (_chkIncrementDays1 != null)
 				{
-					_chkIncrementDays1.Click += EventHandler;
+					_chkIncrementDays1.Click += clickHandler;
 				}
 			}
 		}
@@ -1719,15 +1719,15 @@ namespace Safety_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler EventHandler = new EventHandler(this.chkShowDateField_Click);
+				EventHandler clickHandler = new EventHandler(this.chkShowDateField_Click);
 				if (_chkShowDateField != null)
 				{
-					_chkShowDateField.Click -= EventHandler;
+					_chkShowDateField.Click -= clickHandler;
 				}
 				_chkShowDateField = value;
 				if (_chkShowDateField != null)
 				{
-					_chkShowDateField.Click += EventHandler;
+					_chkShowDateField.Click += clickHandler;
 				}
 			}
 		}
