@@ -14,7 +14,7 @@ namespace Safety_Scoreboard_Standard
         private global::GALRARIX.Common.TextAutoSize tasBottomText;
         private global::GALRARIX.Common.TextAutoSize tasRightText;
         private global::GALRARIX.Common.TextAutoSize tasDate;
-        internal object SkipUpdating = true;
+        internal bool SkipUpdating = true;
         public frmController() : base()
         {
             this.PreviewKeyDown += new global::System.Windows.Forms.PreviewKeyDownEventHandler(this.ArrowKeys_PreviewKeyDown);
@@ -1300,65 +1300,57 @@ namespace Safety_Scoreboard_Standard
                 intSmallerHeight = (int)System.Math.Round(intSmallerHeight / 3d);
                 pnlDateField.Visible = false;
                 // Extend bottom stack panel up
-                var argobjControl = psBottom;
-                var withBlock = argobjControl;
-                withBlock.Bounds = new global::System.Drawing.Rectangle(withBlock.Left, withBlock.Top - intBlankboardHeight, withBlock.Width, withBlock.Height + intBlankboardHeight);
+                psBottom.Bounds = new global::System.Drawing.Rectangle(psBottom.Left, psBottom.Top - intBlankboardHeight, psBottom.Width, psBottom.Height + intBlankboardHeight);
                 // Extend top stack panel down
-                var argobjControl1 = psTop;
-                var withBlock1 = argobjControl1;
-                withBlock1.Size = new global::System.Drawing.Size(withBlock1.Width, withBlock1.Height + intBlankboardHeight);
+                psTop.Size = new global::System.Drawing.Size(psTop.Width, psTop.Height + intBlankboardHeight);
                 // Move right side fields down
                 global::System.Windows.Forms.Control[] arrControls1 = new global::System.Windows.Forms.Control[] { lblCreatedBy, lednDays1, nudDays1, lblDays1 };
 
                 foreach (global::System.Windows.Forms.Control objControl1 in arrControls1)
                 {
-                    var argobjControl2 = objControl1;
-                    var withBlock2 = argobjControl2;
-                    withBlock2.Top = withBlock2.Top + (intBlankboardHeight + intSmallerHeight);
+                    objControl1.Top = objControl1.Top + (intBlankboardHeight + intSmallerHeight);
                 }
 
                 global::System.Windows.Forms.Control[] arrControls2 = new global::System.Windows.Forms.Control[] { lednDays2, nudDays2, lblDays2 };
 
                 foreach (global::System.Windows.Forms.Control objControl2 in arrControls2)
                 {
-                    var argobjControl3 = objControl2;
-                    var withBlock3 = argobjControl3;
-                    withBlock3.Top = withBlock3.Top + (intBlankboardHeight + 2 * intSmallerHeight);
+                    objControl2.Top = objControl2.Top + (intBlankboardHeight + 2 * intSmallerHeight);
                 }
             }
         }
 
         private void nudDays1_ValueChanged(object sender, global::System.EventArgs e)
         {
-            if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(SkipUpdating))
+            if (SkipUpdating)
                 return;
             Safety_Scoreboard_Standard.My.MyProject.Forms.frmScoreboard.hDays1.Value = nudDays1.Value.ToString();
         }
 
         private void nudDays2_ValueChanged(object sender, global::System.EventArgs e)
         {
-            if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(SkipUpdating))
+            if (SkipUpdating)
                 return;
             Safety_Scoreboard_Standard.My.MyProject.Forms.frmScoreboard.hDays2.Value = nudDays2.Value.ToString();
         }
 
         private void nudDate1_ValueChanged(object sender, global::System.EventArgs e)
         {
-            if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(SkipUpdating))
+            if (SkipUpdating)
                 return;
             Safety_Scoreboard_Standard.My.MyProject.Forms.frmScoreboard.hDate1.Value = nudDate1.Value.ToString();
         }
 
         private void nudDate2_ValueChanged(object sender, global::System.EventArgs e)
         {
-            if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(SkipUpdating))
+            if (SkipUpdating)
                 return;
             Safety_Scoreboard_Standard.My.MyProject.Forms.frmScoreboard.hDate2.Value = nudDate2.Value.ToString();
         }
 
         private void nudDate3_ValueChanged(object sender, global::System.EventArgs e)
         {
-            if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(SkipUpdating))
+            if (SkipUpdating)
                 return;
             Safety_Scoreboard_Standard.My.MyProject.Forms.frmScoreboard.hDate3.Value = nudDate3.Value.ToString();
         }

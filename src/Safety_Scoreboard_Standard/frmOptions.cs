@@ -1785,19 +1785,17 @@ namespace Safety_Scoreboard_Standard
 
 			//Set up all the pages
 			//Keys
-			GALRARIX.Options.KeyTransfer omcVar = this.KeyT;
 			// AddKeySelect takes its arguments by ref, so each property goes through a local and
 			// is assigned back afterwards. This keeps the field and any handlers from the setter
 			// on whatever object the call leaves in the local.
 			GALRARIX.Options.KeySelect argKeySelect = this.ksBuzzer;
 			string argKeyName = "Buzzer";
-			omcVar.AddKeySelect(ref argKeySelect, ref argKeyName);
+			this.KeyT.AddKeySelect(ref argKeySelect, ref argKeyName);
 			this.ksBuzzer = argKeySelect;
 
-			omcVar = this.KeyT;
 			argKeySelect = this.ksClearValue;
 			argKeyName = "ClearValue";
-			omcVar.AddKeySelect(ref argKeySelect, ref argKeyName);
+			this.KeyT.AddKeySelect(ref argKeySelect, ref argKeyName);
 			this.ksClearValue = argKeySelect;
 
 
@@ -1807,52 +1805,44 @@ namespace Safety_Scoreboard_Standard
 
 
 			//Colors
-			GALRARIX.Options.ColorTransfer omcVar2 = this.ColorT;
 			GALRARIX.Options.ColorSelect argColorSelect = this.csFormBackground;
 			string argColorName = "FormBackground";
-			omcVar2.AddColorSelect(ref argColorSelect, ref argColorName);
+			this.ColorT.AddColorSelect(ref argColorSelect, ref argColorName);
 			this.csFormBackground = argColorSelect;
 
-			omcVar2 = this.ColorT;
 			argColorSelect = this.csNumberBackground;
 			argColorName = "NumberBackground";
-			omcVar2.AddColorSelect(ref argColorSelect, ref argColorName);
+			this.ColorT.AddColorSelect(ref argColorSelect, ref argColorName);
 			this.csNumberBackground = argColorSelect;
 
-			omcVar2 = this.ColorT;
 			argColorSelect = this.csNumberForeground;
 			argColorName = "NumberForeground";
-			omcVar2.AddColorSelect(ref argColorSelect, ref argColorName);
+			this.ColorT.AddColorSelect(ref argColorSelect, ref argColorName);
 			this.csNumberForeground = argColorSelect;
 
-			omcVar2 = this.ColorT;
 			argColorSelect = this.csDateText;
 			argColorName = "DateText";
-			omcVar2.AddColorSelect(ref argColorSelect, ref argColorName);
+			this.ColorT.AddColorSelect(ref argColorSelect, ref argColorName);
 			this.csDateText = argColorSelect;
 
-			omcVar2 = this.ColorT;
 			argColorSelect = this.csText;
 			argColorName = "Text";
-			omcVar2.AddColorSelect(ref argColorSelect, ref argColorName);
+			this.ColorT.AddColorSelect(ref argColorSelect, ref argColorName);
 			this.csText = argColorSelect;
 
-			omcVar2 = this.ColorT;
 			argColorSelect = this.csTopText;
 			argColorName = "TopText";
-			omcVar2.AddColorSelect(ref argColorSelect, ref argColorName);
+			this.ColorT.AddColorSelect(ref argColorSelect, ref argColorName);
 			this.csTopText = argColorSelect;
 
-			omcVar2 = this.ColorT;
 			argColorSelect = this.csBottomText;
 			argColorName = "BottomText";
-			omcVar2.AddColorSelect(ref argColorSelect, ref argColorName);
+			this.ColorT.AddColorSelect(ref argColorSelect, ref argColorName);
 			this.csBottomText = argColorSelect;
 
-			omcVar2 = this.ColorT;
 			argColorSelect = this.csSelectedElement;
 			argColorName = "SelectedElement";
-			omcVar2.AddColorSelect(ref argColorSelect, ref argColorName);
+			this.ColorT.AddColorSelect(ref argColorSelect, ref argColorName);
 			this.csSelectedElement = argColorSelect;
 
 
@@ -1871,79 +1861,64 @@ namespace Safety_Scoreboard_Standard
 
 
 			//Text
-			GALRARIX.Options.TextTransfer omcVar3 = this.TextT;
-			GALRARIX.Options.TextTransfer omcVar4 = omcVar3;
 			GALRARIX.Options.TextSelect argTextSelectObject = this.tsTopText;
 			string argTextName = "TopText";
-			omcVar4.AddTextSelect(ref argTextSelectObject, ref argTextName);
+			this.TextT.AddTextSelect(ref argTextSelectObject, ref argTextName);
 			this.tsTopText = argTextSelectObject;
 
-			omcVar4 = omcVar3;
 			argTextSelectObject = this.tsBottomText;
 			argTextName = "BottomText";
-			omcVar4.AddTextSelect(ref argTextSelectObject, ref argTextName);
+			this.TextT.AddTextSelect(ref argTextSelectObject, ref argTextName);
 			this.tsBottomText = argTextSelectObject;
 
-            omcVar4 = omcVar3;
             argTextSelectObject = this.tsDays1;
             argTextName = "Days1";
-            omcVar4.AddTextSelect(ref argTextSelectObject, ref argTextName);
+            this.TextT.AddTextSelect(ref argTextSelectObject, ref argTextName);
             // Assigning back through the property reruns its setter. The setter first removes
             // TextChanged from the old reference and then adds it to the new one, so the label
             // handler is attached exactly once, even when the reference is unchanged.
             this.tsDays1 = argTextSelectObject;
 
-            omcVar4 = omcVar3;
             argTextSelectObject = this.tsDays2;
             argTextName = "Days2";
-            omcVar4.AddTextSelect(ref argTextSelectObject, ref argTextName);
+            this.TextT.AddTextSelect(ref argTextSelectObject, ref argTextName);
             this.tsDays2 = argTextSelectObject;
 
-            omcVar4 = omcVar3;
             argTextSelectObject = this.tsDate;
             argTextName = "Date";
-            omcVar4.AddTextSelect(ref argTextSelectObject, ref argTextName);
+            this.TextT.AddTextSelect(ref argTextSelectObject, ref argTextName);
             this.tsDate = argTextSelectObject;
 
-			omcVar4 = omcVar3;
 			argTextSelectObject = this.tsDate1;
 			argTextName = "Date1";
-			omcVar4.AddTextSelect(ref argTextSelectObject, ref argTextName);
+			this.TextT.AddTextSelect(ref argTextSelectObject, ref argTextName);
 			this.tsDate1 = argTextSelectObject;
 
-			omcVar4 = omcVar3;
 			argTextSelectObject = this.tsDate2;
 			argTextName = "Date2";
-			omcVar4.AddTextSelect(ref argTextSelectObject, ref argTextName);
+			this.TextT.AddTextSelect(ref argTextSelectObject, ref argTextName);
 			this.tsDate2 = argTextSelectObject;
 
-			omcVar4 = omcVar3;
 			argTextSelectObject = this.tsDate3;
 			argTextName = "Date3";
-			omcVar4.AddTextSelect(ref argTextSelectObject, ref argTextName);
+			this.TextT.AddTextSelect(ref argTextSelectObject, ref argTextName);
 			this.tsDate3 = argTextSelectObject;
 
-			// omcVar3 and omcVar4 refer to the same TextTransfer as TextT. Loading once after all
-			// eight registrations fills every text select.
-			omcVar3.LoadFromStore("");
-			omcVar3 = null;
+			// Loading once after all eight registrations fills every text select.
+			this.TextT.LoadFromStore("");
 
 			//Pictures
-			GALRARIX.Options.PictureTransfer omcVar5 = this.PictureT;
-			GALRARIX.Options.PictureTransfer omcVar6 = omcVar5;
 			GALRARIX.Options.PictureSelect argPictureSelect = this.psTopPicture;
 			string argPictureName = "TopPicture";
-			omcVar6.AddPictureSelect(ref argPictureSelect, ref argPictureName);
+			this.PictureT.AddPictureSelect(ref argPictureSelect, ref argPictureName);
 			this.psTopPicture = argPictureSelect;
 
-			omcVar6 = omcVar5;
 			argPictureSelect = this.psBottomPicture;
 			argPictureName = "BottomPicture";
-			omcVar6.AddPictureSelect(ref argPictureSelect, ref argPictureName);
+			this.PictureT.AddPictureSelect(ref argPictureSelect, ref argPictureName);
 			this.psBottomPicture = argPictureSelect;
 
-			omcVar5.LoadFromStore("");
-			omcVar5 = null;
+			this.PictureT.LoadFromStore("");
 
 			//Date field
 			this.chkShowDateField.CheckState = (CheckState)Conversions.ToInteger(this.PageOptionStore.get_Text("ShowDateField"));

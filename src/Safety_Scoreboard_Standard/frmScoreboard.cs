@@ -1829,15 +1829,8 @@ namespace Safety_Scoreboard_Standard
 				TotalHeight -= TopAndBottomHeight * 2;
 				int MiddleTextHeight = (int)Math.Round(TotalHeight / 3d);
 				pnlDateField.Visible = false;
-				{
-					var withBlock = psBottom;
-					withBlock.Bounds = new Rectangle(withBlock.Left, withBlock.Top - TopAndBottomHeight, withBlock.Width, withBlock.Height + TopAndBottomHeight);
-				}
-
-				{
-					var withBlock1 = psTop;
-					withBlock1.Size = new Size(withBlock1.Width, withBlock1.Height + TopAndBottomHeight);
-				}
+				psBottom.Bounds = new Rectangle(psBottom.Left, psBottom.Top - TopAndBottomHeight, psBottom.Width, psBottom.Height + TopAndBottomHeight);
+				psTop.Size = new Size(psTop.Width, psTop.Height + TopAndBottomHeight);
 
 				foreach (var c in new Control[] {lblCreatedBy, lednDays1, lblDays1})
 				{

@@ -156,9 +156,7 @@ namespace Safety_Scoreboard_Standard {
         internal static DateTime GetIncrementDaysTimeAsDateTime(string Value)
         {
             Int64 tSeconds = Conversions.ToLong(Math.Round(Conversion.Val(Value)));
-            DateTime tTime = DateTime.Today;
-            tTime = tTime.AddSeconds(tSeconds);
-            return tTime;
+            return DateTime.Today.AddSeconds(tSeconds);
         }
         /// <summary>
         /// Same exactly-"1" rule as SaveWindowState.
