@@ -2117,11 +2117,11 @@ namespace Safety_Scoreboard_Standard
 			//Set the right value
 			if (this.rbTopPicture.Checked)
 			{
-				this.PageOptionStore.set_Text("TopDisplay", Conversions.ToString(1));
+				this.PageOptionStore.set_Text("TopDisplay", "1");
 			}
 			else
 			{
-				this.PageOptionStore.set_Text("TopDisplay", Conversions.ToString(0));
+				this.PageOptionStore.set_Text("TopDisplay", "0");
 			}
 		}
 
@@ -2140,11 +2140,11 @@ namespace Safety_Scoreboard_Standard
 			//Set the right value
 			if (this.rbBottomPicture.Checked)
 			{
-				this.PageOptionStore.set_Text("BottomDisplay", Conversions.ToString(1));
+				this.PageOptionStore.set_Text("BottomDisplay", "1");
 			}
 			else
 			{
-				this.PageOptionStore.set_Text("BottomDisplay", Conversions.ToString(0));
+				this.PageOptionStore.set_Text("BottomDisplay", "0");
 			}
 		}
 
@@ -2175,12 +2175,12 @@ namespace Safety_Scoreboard_Standard
 		/// <summary>
 		/// The date part of the picker is ignored; only seconds since midnight are stored. For
 		/// example, 12:59 PM gives 12*3600 + 59*60 = 46740, and 6:30 PM gives 66600. TimeOfDay
-		/// stays below 86400 seconds, so the checked cast cannot overflow.
+		/// stays below 86400 seconds, so the cast cannot overflow.
 		/// </summary>
 		private void dtpIncrementDays_ValueChanged(object sender, EventArgs e)
 		{
 			//Extract just the time portion
-			long tod = checked((long)Math.Round(this.dtpIncrementDays.Value.TimeOfDay.TotalSeconds));
+			long tod = (long)Math.Round(this.dtpIncrementDays.Value.TimeOfDay.TotalSeconds);
 
 			//Save it
 			this.PageOptionStore.set_Text("IncrementDaysTime", Conversions.ToString(tod));

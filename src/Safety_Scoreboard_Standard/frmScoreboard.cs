@@ -1292,11 +1292,11 @@ namespace Safety_Scoreboard_Standard
 			modScoreboard.SBOptions.ColorAdd("TopText", Color.White);
 			modScoreboard.SBOptions.ColorAdd("BottomText", Color.White);
 			modScoreboard.SBOptions.ColorAdd("SelectedElement", Color.Orange);
-			modScoreboard.SBOptions.TextAdd("SelectedThicknes", Conversions.ToString(0));
+			modScoreboard.SBOptions.TextAdd("SelectedThicknes", "0");
 			modScoreboard.SBOptions.SoundAdd("Buzzer", My.MyProject.Application.Info.DirectoryPath + @"\BuzzerLoop.wav");
 			modScoreboard.SBOptions.TextAdd("ShowControlScreen", Conversions.ToString(1));
-			modScoreboard.SBOptions.TextAdd("ShowHelpAfterSplash", Conversions.ToString(1));
-			modScoreboard.SBOptions.TextAdd("ShowDateField", Conversions.ToString(0));
+			modScoreboard.SBOptions.TextAdd("ShowHelpAfterSplash", "1");
+			modScoreboard.SBOptions.TextAdd("ShowDateField", "0");
 			modScoreboard.SBOptions.TextAdd("TopText", "SAFETY FIRST");
 			modScoreboard.SBOptions.TextAdd("BottomText", "SAFETY IS NO ACCIDENT");
 			modScoreboard.SBOptions.TextAdd("Days1", "DAYS WITHOUT A LOST TIME ACCIDENT");
@@ -1305,15 +1305,15 @@ namespace Safety_Scoreboard_Standard
 			modScoreboard.SBOptions.TextAdd("Date1", "MONTH");
 			modScoreboard.SBOptions.TextAdd("Date2", "DAY");
 			modScoreboard.SBOptions.TextAdd("Date3", "YEAR");
-			modScoreboard.SBOptions.TextAdd("SaveWindowState", Conversions.ToString(1));
-			modScoreboard.SBOptions.TextAdd("TopDisplay", Conversions.ToString(0));
-			modScoreboard.SBOptions.TextAdd("BottomDisplay", Conversions.ToString(0));
-			modScoreboard.SBOptions.TextAdd("IncrementDaysTime", Conversions.ToString(0));
-			modScoreboard.SBOptions.TextAdd("IncrementDays1", Conversions.ToString(1));
-			modScoreboard.SBOptions.TextAdd("IncrementDays2", Conversions.ToString(0));
+			modScoreboard.SBOptions.TextAdd("SaveWindowState", "1");
+			modScoreboard.SBOptions.TextAdd("TopDisplay", "0");
+			modScoreboard.SBOptions.TextAdd("BottomDisplay", "0");
+			modScoreboard.SBOptions.TextAdd("IncrementDaysTime", "0");
+			modScoreboard.SBOptions.TextAdd("IncrementDays1", "1");
+			modScoreboard.SBOptions.TextAdd("IncrementDays2", "0");
 			// Note: Values shall be saved for re-loading in event of a program closure. These are not configurable and not stored in settings
-			modScoreboard.SBOptions.TextAdd("SavedDays1", Conversions.ToString(0));
-			modScoreboard.SBOptions.TextAdd("SavedDays2", Conversions.ToString(0));
+			modScoreboard.SBOptions.TextAdd("SavedDays1", "0");
+			modScoreboard.SBOptions.TextAdd("SavedDays2", "0");
 			modScoreboard.SBOptions.TextAdd("SavedDate1", Conversions.ToString(DateAndTime.Now.Month));
 			modScoreboard.SBOptions.TextAdd("SavedDate2", Conversions.ToString(DateAndTime.Now.Day));
 			// Two digits only, because the date handlers and LEDs cap at 99. The year 2024 is
@@ -1715,7 +1715,7 @@ namespace Safety_Scoreboard_Standard
 			TimeSpan TimeDifference = CurrentDateTime.Subtract(m_oLastDateUpdated);
 			// The floor gives whole days only, so 1.9 days counts as 1 and anything under a day
 			// counts as 0.
-			long DaysPassed = (long)Math.Round(Math.Floor(TimeDifference.TotalDays));
+			long DaysPassed = (long)Math.Floor(TimeDifference.TotalDays);
 			// Math.Floor Needed as TotalDays could be 1.5 and we want only 1
 			if (DaysPassed > 0L)
 			{
