@@ -1037,7 +1037,7 @@ namespace Safety_Scoreboard_Standard
 
 				// This pattern case is tested after the fixed F1, F2 and F11 cases, so those keys
 				// always win.
-				case var @case when @case == modScoreboard.SBOptions["Buzzer"]:
+				case var keyCode when keyCode == modScoreboard.SBOptions["Buzzer"]:
 					{
 						BuzzerStart();
 						break;
@@ -1193,8 +1193,8 @@ namespace Safety_Scoreboard_Standard
 			My.MyProject.Forms.frmController.picBottomPicture.ImageLocation = modScoreboard.SBOptions.get_Picture("BottomPicture");
 
 			// Load which controls should be visisible
-			var ctrlTopDisplay = modScoreboard.TopDisplayValue();
-			if (ctrlTopDisplay == modScoreboard.TopDisplayEnum.Picture)
+			var TopSetting = modScoreboard.TopDisplayValue();
+			if (TopSetting == modScoreboard.TopDisplayEnum.Picture)
 			{
 				psTop.CurrentPanel = pspTopPicture;
 				My.MyProject.Forms.frmController.psTop.CurrentPanel = My.MyProject.Forms.frmController.pspTopPicture;
@@ -1205,8 +1205,8 @@ namespace Safety_Scoreboard_Standard
 				My.MyProject.Forms.frmController.psTop.CurrentPanel = My.MyProject.Forms.frmController.pspTopText;
 			}
 
-			var ctrlBottomDisplay = modScoreboard.BottomDisplayValue();
-			if (ctrlBottomDisplay == modScoreboard.BottomDisplayEnum.Picture)
+			var BottomSetting = modScoreboard.BottomDisplayValue();
+			if (BottomSetting == modScoreboard.BottomDisplayEnum.Picture)
 			{
 				psBottom.CurrentPanel = pspBottomPicture;
 				My.MyProject.Forms.frmController.psBottom.CurrentPanel = My.MyProject.Forms.frmController.pspBottomPicture;
@@ -1246,7 +1246,7 @@ namespace Safety_Scoreboard_Standard
 		{
 			switch (e.KeyCode)
 			{
-				case var @case when @case == modScoreboard.SBOptions["Buzzer"]:
+				case var keyCode when keyCode == modScoreboard.SBOptions["Buzzer"]:
 					{
 						BuzzerStop();
 						break;

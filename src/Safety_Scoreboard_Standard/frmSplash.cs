@@ -394,7 +394,7 @@ namespace Safety_Scoreboard_Standard {
             [System.Diagnostics.DebuggerNonUserCode()]
             set {
                 // Same pattern, but for LinkClicked, which has its own delegate type.
-                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(LinkLabel1_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(lnkConfigureMultipleScreens_LinkClicked);
                 if (_lnkConfigureMultipleScreens != null) {
                     _lnkConfigureMultipleScreens.LinkClicked -= handler;
                 }
@@ -501,7 +501,7 @@ namespace Safety_Scoreboard_Standard {
         {
         }
 
-        private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkConfigureMultipleScreens_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Opens the screen-setup page in the default browser through the shell.
             System.Diagnostics.Process.Start("http://www.scoreboard-maker.example/screensetup");
