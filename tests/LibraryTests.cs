@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Safety_Scoreboard_Standard.Tests {
     /// <summary>
-    /// The rules of the GALRARIX library and modScoreboard that the jobs rest on.
+    /// The rules of the GALRARIX library and modScoreboard that the scoreboard rests on.
     /// </summary>
     public class LibraryTests
     {

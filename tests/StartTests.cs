@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Safety_Scoreboard_Standard.Tests {
     /// <summary>
-    /// The jobs of ../shared/GAPS.md, one test each, through the program's forms.
+    /// What the scoreboard does, one test each, through the program's forms.
     /// </summary>
     public class ScoreboardJobTests
     {
