@@ -22,16 +22,11 @@ namespace Safety_Scoreboard_Standard.My {
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object obj = addedHandlerLockObject;
-                    global::System.Threading.Monitor.Enter(obj);
-                    try {
+                    lock (addedHandlerLockObject) {
                         if ((addedHandler == false)) {
                             global::Safety_Scoreboard_Standard.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
                         }
-                    }
-                    finally {
-                        global::System.Threading.Monitor.Exit(obj);
                     }
                 }
                 return defaultInstance;
